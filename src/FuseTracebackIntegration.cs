@@ -15,7 +15,7 @@ namespace Soomla.Traceback.Integrations
         {
         }
 
-        private static FuseTracebackIntegration Instance
+        public static FuseTracebackIntegration Instance
         {
             get
             {
